@@ -402,9 +402,6 @@ namespace MasklophobiaDemo
             shocksound.Play();
         }
 
-        // Variable that record the location of Henry.
-        int LoH = 0;
-
         private void btnClose_Click(object sender, EventArgs e)
         {
             // Featured to perfome when closing in the utility,
@@ -427,19 +424,10 @@ namespace MasklophobiaDemo
 
         private void Utility_Load(object sender, EventArgs e)
         {
-            foreach (System.Windows.Forms.Label lbl in Owner.Controls.OfType<System.Windows.Forms.Label>())
+            // To situate Henry.
+            if (Office.LoH == 4)
             {
-                if (lbl.Name == "lblHenry")
-                {
-                    // Set value of LoH to the value of lblHenry
-                    LoH = int.Parse(lbl.Text);
-
-                    // To situate Henry.
-                    if (LoH == 4)
-                    {
-                        picHenry.Visible = true;
-                    }
-                }
+                picHenry.Visible = true;
             }
         }
 
@@ -450,9 +438,9 @@ namespace MasklophobiaDemo
         {
             if (Office.shockOn)
             {
-                if (LoH == 4)
+                if (Office.LoH == 4)
                 {
-                    LoH = 0;
+                    Office.LoH = 0;
                 }
                 _office.tmrShock.Start();
                 playaudioShock();
