@@ -646,7 +646,7 @@ namespace MasklophobiaDemo
             if (CCamera > 8 || CCamera < 8) { Lpatience = Lpatience - (LukaAi*5); }
             if (CCamera == 8) {Lpatience = Lpatience + 300; }
             if (Lpatience > 1500) { Lpatience = 1500; }
-            if (Lpatience == 0) {LoL = 1; tmrLmove.Start();  playaudioLukaRunning(); }
+            if (Lpatience <= 0 && LoL == 0) {LoL = 1; tmrLmove.Start();  playaudioLukaRunning(); }
         }
         // closes the office after the ending screen
         private void tmrFinalLoad_Tick(object sender, EventArgs e)

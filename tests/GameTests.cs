@@ -466,19 +466,21 @@ namespace MasklophobiaDemo.Tests
         [Fact]
         public void LukaRunsAtZeroPatienceAndBangsOnTheClosedDoor()
         {
-            Office office = Night(0, 0, 20, 0, 0);
-            Office.Lpatience = 100;
+            Office office = Night(0, 0, 7, 0, 0);
+            Office.Lpatience = 20;
             Fire(office.tmrLDnR);
+            Assert.Equal(-15, Office.Lpatience);
             Assert.Equal(1, Office.LoL);
             Assert.True(office.tmrLmove.Enabled);
             Click(office, "btnRightDoor");
             Fire(office.tmrLmove);
             Assert.Equal(2, Office.LoL);
             Assert.True(office.tmrLEnd.Enabled);
+            Fire(office.tmrLDnR);
             Fire(office.tmrLEnd);
             Assert.Equal(2, Office.LoL);
             Click(View(office, 7), "btnShock");
-            Assert.Equal(850, Office.Lpatience);
+            Assert.Equal(800, Office.Lpatience);
             Fire(office.tmrLEnd);
             Assert.Equal(0, Office.LoL);
             Assert.False(office.tmrLEnd.Enabled);
