@@ -8,11 +8,9 @@ namespace MasklophobiaDemo
     /// </summary>
     public partial class KidZone : Form
     {
-        Office _office;
         public KidZone(Office mainform)
         {
             InitializeComponent();
-            _office = mainform;
         }
         private void btnClose_Click(object sender, EventArgs e)
         {
