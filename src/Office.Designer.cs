@@ -473,6 +473,10 @@ namespace MasklophobiaDemo
             tmrHmove.Stop(); 
             tmrKwake.Stop();
             tmrLDnR.Stop();
+            tmrLmove.Stop();
+            tmrLEnd.Stop();
+            tmrCstart.Stop();
+            tmrHbreak.Stop();
             tmrGenLoad.Stop();
         }
         //this is a method that starts charles' movement
@@ -491,7 +495,7 @@ namespace MasklophobiaDemo
             else if (LoC ==1 && (check <= CharlesAi)) { LoC = 2; }
             else if (LoC ==2 && (check <= CharlesAi)) { LoC = 3; }
             else if (LoC == 3 && (check <= CharlesAi)){LoC = 4; }
-            else if (LoC ==4 && Rdoor == false) {Failure Loss = new Failure(); Loss.Show(); MessageBox.Show("Charles"); Close(); }
+            else if (LoC ==4 && Rdoor == false) {Failure Loss = new Failure(); Loss.Show(); Close(); MessageBox.Show("Charles"); }
             else if (LoC == 4 && Rdoor == true) { LoC = 2; playaudioKnock(); }
 }
         //this is the method for mariel movement, she laughs when she reaches the door and gets in unless the left door is closed
@@ -504,7 +508,7 @@ namespace MasklophobiaDemo
             else if (LoM == 1 && (check <= MarielAi)) { LoM = 2;}
             else if (LoM ==2 && (check <= MarielAi)) { LoM = 3;}
             else if (LoM ==3 && (check  <= MarielAi)) {LoM = 4; playaudioLaugh(); }
-            else if (LoM == 4 && Ldoor == false) { Failure Loss = new Failure();  Loss.Show(); MessageBox.Show("Mariel"); Close(); }
+            else if (LoM == 4 && Ldoor == false) { Failure Loss = new Failure();  Loss.Show(); Close(); MessageBox.Show("Mariel"); }
             else if (LoM == 4 && Ldoor == true){ LoM = 0; playaudioKnock();}
       }
         //henry moves through the rooms and then chooses the doors, cameras or power to break
@@ -593,7 +597,7 @@ namespace MasklophobiaDemo
         {
             if (KUp ==0)
             {
-                Failure Loss = new Failure(); Loss.Show(); MessageBox.Show("Kane"); Close();
+                Failure Loss = new Failure(); Loss.Show(); Close(); MessageBox.Show("Kane");
             }
         }
         //shows charles at the open right door for a moment
@@ -636,7 +640,7 @@ namespace MasklophobiaDemo
             if(LoL == 2) { Drain *= 3; }
             nightPower = nightPower - Drain;
             if (nightPower <= 0) 
-            { Failure Loss = new Failure(); Loss.Show(); MessageBox.Show("Power"); Close(); }
+            { Failure Loss = new Failure(); Loss.Show(); Close(); MessageBox.Show("Power"); }
             Drain = 100;
             lblPower.Text = (nightPower / 1000).ToString("")+"%";
         }
@@ -654,7 +658,7 @@ namespace MasklophobiaDemo
         }
         //checks when luka gets to your door and punishes you for him being supposed to be blocked
         private void tmrLmove_Tick(object sender, EventArgs e)
-        { if (Rdoor == false) { Failure Loss = new Failure(); Loss.Show(); MessageBox.Show("Luka");tmrLmove.Stop(); Close(); }
+        { if (Rdoor == false) { Failure Loss = new Failure(); Loss.Show(); tmrLmove.Stop(); Close(); MessageBox.Show("Luka"); }
             if (Rdoor == true) { LoL = 2; tmrLEnd.Start();  playaudioLukaDoor(); tmrLmove.Stop();}
         }
         //checks if you have left the door luka is at yet
@@ -662,7 +666,7 @@ namespace MasklophobiaDemo
         {
 
             if (Lpatience >= 800) {  LoL = 0; tmrLEnd.Stop(); }
-            else if (Rdoor == false) { Failure Loss = new Failure(); Loss.Show(); MessageBox.Show("Luka");tmrLEnd.Stop(); Close(); }
+            else if (Rdoor == false) { Failure Loss = new Failure(); Loss.Show(); tmrLEnd.Stop(); Close(); MessageBox.Show("Luka"); }
             else if (Rdoor == true) { tmrLEnd.Start();  playaudioLukaDoor();}
         }
        //resets kane after he has been checked on

@@ -68,8 +68,9 @@ namespace MasklophobiaDemo.Tests
             }
         }
 
-        /// <summary>Runs a losing move, closes the message box it shows and returns its message.</summary>
-        protected static string Lose(Action move)
+        /// <summary>Runs a losing move, closes the message box it shows and returns its message,
+        /// noting when the office is still open, its timers running, under the box.</summary>
+        protected static string Lose(Action move, Office office = null)
         {
             string message = null;
             Timer closer = new Timer { Interval = 50 };
@@ -79,6 +80,7 @@ namespace MasklophobiaDemo.Tests
                 if (box != null)
                 {
                     message = (string)box.GetType().GetField("msgbox_text", Hidden).GetValue(box);
+                    if (office != null && !office.IsDisposed) { message += ", and the Office still runs"; }
                     closer.Stop();
                     box.Close();
                 }
@@ -275,7 +277,7 @@ namespace MasklophobiaDemo.Tests
             Assert.Equal(99300 - 1600 * 3, Office.nightPower);
 
             Office.nightPower = 100;
-            Assert.Equal("Power", Lose(() => Fire(office.tmrPowerDrain)));
+            Assert.Equal("Power", Lose(() => Fire(office.tmrPowerDrain), office));
             Assert.True(office.IsDisposed);
         }
 
@@ -487,7 +489,7 @@ namespace MasklophobiaDemo.Tests
 
             Office.LoL = 1;
             Click(office, "btnRightDoor");
-            Assert.Equal("Luka", Lose(() => Fire(office.tmrLmove)));
+            Assert.Equal("Luka", Lose(() => Fire(office.tmrLmove), office));
         }
 
         [Fact]
