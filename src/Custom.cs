@@ -156,9 +156,9 @@ namespace MasklophobiaDemo
         {
             // Owner gives Office a reference back to this form; hiding rather than closing keeps
             // this form and its label values alive while Office is shown.
-            var testform = new Office();
-            testform.Owner = this;
-            testform.Show();
+            var office = new Office();
+            office.Owner = this;
+            office.Show();
             this.Hide();
         }
 
@@ -166,57 +166,57 @@ namespace MasklophobiaDemo
         {
             // These values exceed the 0 to 20 range the step buttons enforce and are reachable
             // only through this preset. -1 steps down from them, but +1 resets to 20.
-            lblKane.Text = (40).ToString();
-            lblMariel.Text = (25).ToString();
-            lblLuka.Text = (30).ToString();
-            lblHenry.Text = (25).ToString();
-            lblCharles.Text = (30).ToString();
+            lblKane.Text = "40";
+            lblMariel.Text = "25";
+            lblLuka.Text = "30";
+            lblHenry.Text = "25";
+            lblCharles.Text = "30";
         }
 
         private void btn5_Click(object sender, EventArgs e)
         {
             // Presets overwrite all five labels regardless of their current values.
-            lblKane.Text = (5).ToString();
-            lblMariel.Text = (5).ToString();
-            lblLuka.Text = (5).ToString();
-            lblHenry.Text = (5).ToString();
-            lblCharles.Text = (5).ToString();
+            lblKane.Text = "5";
+            lblMariel.Text = "5";
+            lblLuka.Text = "5";
+            lblHenry.Text = "5";
+            lblCharles.Text = "5";
         }
 
         private void button2_Click(object sender, EventArgs e)
         {
-            lblKane.Text = (10).ToString();
-            lblMariel.Text = (10).ToString();
-            lblLuka.Text = (10).ToString();
-            lblHenry.Text = (10).ToString();
-            lblCharles.Text = (10).ToString();
+            lblKane.Text = "10";
+            lblMariel.Text = "10";
+            lblLuka.Text = "10";
+            lblHenry.Text = "10";
+            lblCharles.Text = "10";
         }
 
         private void button3_Click(object sender, EventArgs e)
         {
-            lblKane.Text = (15).ToString();
-            lblMariel.Text = (15).ToString();
-            lblLuka.Text = (15).ToString();
-            lblHenry.Text = (15).ToString();
-            lblCharles.Text = (15).ToString();
+            lblKane.Text = "15";
+            lblMariel.Text = "15";
+            lblLuka.Text = "15";
+            lblHenry.Text = "15";
+            lblCharles.Text = "15";
         }
 
         private void button4_Click(object sender, EventArgs e)
         {
-            lblKane.Text = (20).ToString();
-            lblMariel.Text = (20).ToString();
-            lblLuka.Text = (20).ToString();
-            lblHenry.Text = (20).ToString();
-            lblCharles.Text = (20).ToString();
+            lblKane.Text = "20";
+            lblMariel.Text = "20";
+            lblLuka.Text = "20";
+            lblHenry.Text = "20";
+            lblCharles.Text = "20";
         }
 
         private void btn0_Click(object sender, EventArgs e)
         {
-            lblKane.Text = (0).ToString();
-            lblMariel.Text = (0).ToString();
-            lblLuka.Text = (0).ToString();
-            lblHenry.Text = (0).ToString();
-            lblCharles.Text = (0).ToString();
+            lblKane.Text = "0";
+            lblMariel.Text = "0";
+            lblLuka.Text = "0";
+            lblHenry.Text = "0";
+            lblCharles.Text = "0";
         }
     }
 }
