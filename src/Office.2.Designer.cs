@@ -13,13 +13,13 @@ namespace MasklophobiaDemo
         /// </summary>
         private Office _office;
 
-        public RightHall(Office Mainform)
+        public RightHall(Office mainForm)
         {
             InitializeComponent();
 
             //----------------------------------------------------------------------//
 
-            _office = Mainform;
+            _office = mainForm;
         }
 
         /// <summary>
@@ -36,8 +36,8 @@ namespace MasklophobiaDemo
         /// </summary>
         private void playaudioclick()
         {
-            System.Media.SoundPlayer shocksound = new System.Media.SoundPlayer(Properties.Resources.click);
-            shocksound.Play();
+            System.Media.SoundPlayer click = new System.Media.SoundPlayer(Properties.Resources.click);
+            click.Play();
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -202,8 +202,8 @@ namespace MasklophobiaDemo
         /// </summary>
         private void playaudioclick()
         {
-            System.Media.SoundPlayer shocksound = new System.Media.SoundPlayer(Properties.Resources.click);
-            shocksound.Play();
+            System.Media.SoundPlayer click = new System.Media.SoundPlayer(Properties.Resources.click);
+            click.Play();
         }
 
         private void Stage_Load(object sender, EventArgs e)
@@ -398,8 +398,8 @@ namespace MasklophobiaDemo
         /// </summary>
         private void playaudioclick()
         {
-            System.Media.SoundPlayer shocksound = new System.Media.SoundPlayer(Properties.Resources.click);
-            shocksound.Play();
+            System.Media.SoundPlayer click = new System.Media.SoundPlayer(Properties.Resources.click);
+            click.Play();
         }
 
         private void btnClose_Click(object sender, EventArgs e)

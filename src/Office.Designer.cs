@@ -642,7 +642,7 @@ namespace MasklophobiaDemo
             if (nightPower <= 0) 
             { Failure Loss = new Failure(); Loss.Show(); Close(); MessageBox.Show("Power"); }
             Drain = 100;
-            lblPower.Text = (nightPower / 1000).ToString("")+"%";
+            lblPower.Text = (nightPower / 1000).ToString()+"%";
         }
         //this timer handles luka's patience mechanic
         private void tmrLDnR_Tick(object sender, EventArgs e)
