@@ -1,7 +1,6 @@
 using System;
 using System.Media;
 using System.Windows.Forms;
-using System.Reflection.Emit;
 
 namespace MasklophobiaDemo
 {
